@@ -171,61 +171,61 @@ namespace UninstallRegula
         uninstallProgramm(@PassportClient);
         // The message is written to the console after uninstallProgramm returns, whatever its
         // outcome; the outcome itself goes only to the log file.
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallPassportBrief);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBrief);
       };
 
       if (checkInstalled(PassportBriefDatabase))
       {
         uninstallProgramm(@PassportBriefDatabase);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallPassportBriefDatabase);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDatabase);
       };
 
       if (checkInstalled(PassportDataService))
       {
         uninstallProgramm(@PassportDataService);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallPassportBriefDataService);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDataService);
       };
 
       if (checkInstalled(RegulaDocumentReader))
       {
         uninstallProgramm(RegulaDocumentReader);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaDocumentReader);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
       };
 
       if (checkInstalled(RegulaDocumentReaderX64))
       {
         uninstallProgramm(@RegulaDocumentReaderX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaDocumentReader);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
       };
 
       if (checkInstalled(RegulaReaderDocumentsDatabase))
       {
         uninstallProgramm(@RegulaReaderDocumentsDatabase);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaDocumentDatabase);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
       };
 
       if (checkInstalled(RegulaReaderDocumentsDatabaseX64))
       {
         uninstallProgramm(@RegulaReaderDocumentsDatabaseX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaDocumentDatabase);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
       };
 
       if (checkInstalled(RegulaLicensing))
       {
         uninstallProgramm(@RegulaLicensing);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaLicensing);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaLicensing);
       };
 
       if (checkInstalled(RegulaReaderDriversX64))
       {
         uninstallProgramm(@RegulaReaderDriversX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaDrivers);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDrivers);
       };
 
       if (checkInstalled(RegulaFaceSDK))
       {
         uninstallProgramm(RegulaFaceSDK);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.MIDETOR_UninstallRegulaFaceSDK);
+        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaFaceSDK);
       };
     }
 
@@ -314,7 +314,7 @@ namespace UninstallRegula
 
         if (string.IsNullOrEmpty(registryValue))
         {
-          out_text = Translations.MIDETOR_CouldNotFindRegistryEntry;
+          out_text = Translations.WFP_CouldNotFindRegistryEntry;
           out_text = string.Format(out_text, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
@@ -333,7 +333,7 @@ namespace UninstallRegula
         Match productCodeMatch = Regex.Match(productCode, @"^\{[0-9A-Fa-f\-]{36}\}");
         if (!productCodeMatch.Success)
         {
-          out_text = Translations.MIDETOR_CouldNotFindRegistryEntry;
+          out_text = Translations.WFP_CouldNotFindRegistryEntry;
           out_text = string.Format(out_text, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
@@ -354,7 +354,7 @@ namespace UninstallRegula
           process.StartInfo.CreateNoWindow = true;
 
 
-          out_text = Translations.MIDETOR_StartingUninstall;
+          out_text = Translations.WFP_StartingUninstall;
           out_text = string.Format(out_text, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
@@ -382,7 +382,7 @@ namespace UninstallRegula
           int timeoutSeconds = timeoutMilliseconds / 1000;
           if (!process.WaitForExit(timeoutMilliseconds))
           {
-            out_text = Translations.MIDETOR_UninstallTimedOut;
+            out_text = Translations.WFP_UninstallTimedOut;
             out_text = string.Format(out_text, timeoutSeconds);
             File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
@@ -394,13 +394,13 @@ namespace UninstallRegula
             }
             catch (Exception ex)
             {
-              out_text = Translations.MIDETOR_FailedToKillHungProcess;
+              out_text = Translations.WFP_FailedToKillHungProcess;
               out_text = string.Format(out_text, ex.Message);
               File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
             }
 
-            out_text = Translations.MIDETOR_UninstallFailedProcessDidNotComplete;
+            out_text = Translations.WFP_UninstallFailedProcessDidNotComplete;
             File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
           }
           else
@@ -409,7 +409,7 @@ namespace UninstallRegula
             // here.
             string exitMeaning = Program.GetMsiUninstallExitCodeMeaning(process.ExitCode);
 
-            out_text = Translations.MIDETOR_UninstallFinishedExitCode;
+            out_text = Translations.WFP_UninstallFinishedExitCode;
             out_text = string.Format(out_text, software, process.ExitCode, exitMeaning);
             File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
@@ -419,7 +419,7 @@ namespace UninstallRegula
       }
       catch (Exception ex)
       {
-        out_text = Translations.MIDETOR_ExceptionWhileUninstalling;
+        out_text = Translations.WFP_ExceptionWhileUninstalling;
         out_text = string.Format(out_text, software, ex);
 
         File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "installer_log.txt"),
@@ -533,18 +533,18 @@ namespace UninstallRegula
     {
       return exitCode switch
       {
-        0 => Translations.MIDETOR_UninstallationCompletedSuccessfully,                          // ✅ ERROR_SUCCESS
-        1641 => Translations.MIDETOR_UninstallationCompletedSuccessfully,                       // ✅ with reboot/restart
-        3010 => Translations.MIDETOR_UninstallationCompletedSuccessfully,                       // ✅ with reboot required
+        0 => Translations.WFP_UninstallationCompletedSuccessfully,                          // ✅ ERROR_SUCCESS
+        1641 => Translations.WFP_UninstallationCompletedSuccessfully,                       // ✅ with reboot/restart
+        3010 => Translations.WFP_UninstallationCompletedSuccessfully,                       // ✅ with reboot required
 
-        1603 => Translations.MIDETOR_UninstallationFatalError,           // ❌ ERROR_INSTALL_FAILURE
-        1618 => Translations.MIDETOR_AnotherOperationInProgress,             // ⏳ ERROR_INSTALL_ALREADY_RUNNING
-        1619 => Translations.MIDETOR_UninstallerPackageCannotBeOpened,                          // ❌ ERROR_INSTALL_PACKAGE_OPEN_FAILED
-        1620 => Translations.MIDETOR_InvalidUninstallerPackage,                                // ❌ ERROR_INSTALL_PACKAGE_INVALID
-        1638 => Translations.MIDETOR_AnotherVersionConflict,                                    // ⚠️ ERROR_PRODUCT_VERSION
-        1605 => Translations.MIDETOR_ProductNotInstalledNothingToUninstall,   // ⚠️ ERROR_UNKNOWN_PRODUCT (already gone)
-        1612 => Translations.MIDETOR_InstallationSourceNotAvailable,       // ❌ ERROR_INSTALL_SOURCE_ABSENT
-        1614 => Translations.MIDETOR_ProductUninstalledRebootPending,                 // ✅ with reboot pending
+        1603 => Translations.WFP_UninstallationFatalError,           // ❌ ERROR_INSTALL_FAILURE
+        1618 => Translations.WFP_AnotherOperationInProgress,             // ⏳ ERROR_INSTALL_ALREADY_RUNNING
+        1619 => Translations.WFP_UninstallerPackageCannotBeOpened,                          // ❌ ERROR_INSTALL_PACKAGE_OPEN_FAILED
+        1620 => Translations.WFP_InvalidUninstallerPackage,                                // ❌ ERROR_INSTALL_PACKAGE_INVALID
+        1638 => Translations.WFP_AnotherVersionConflict,                                    // ⚠️ ERROR_PRODUCT_VERSION
+        1605 => Translations.WFP_ProductNotInstalledNothingToUninstall,   // ⚠️ ERROR_UNKNOWN_PRODUCT (already gone)
+        1612 => Translations.WFP_InstallationSourceNotAvailable,       // ❌ ERROR_INSTALL_SOURCE_ABSENT
+        1614 => Translations.WFP_ProductUninstalledRebootPending,                 // ✅ with reboot pending
 
         _ => $"Unknown exit code ({exitCode})"
       };
