@@ -407,6 +407,9 @@ namespace UninstallRegula
           {
             // Only reached when the process exited within the timeout, so ExitCode is available
             // here.
+            // The timed wait does not wait for the redirected output to end; this one does, so
+            // msiexec's lines reach the log.
+            process.WaitForExit();
             string exitMeaning = Program.GetMsiUninstallExitCodeMeaning(process.ExitCode);
 
             out_text = Translations.WFP_UninstallFinishedExitCode;
