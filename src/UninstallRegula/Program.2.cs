@@ -542,7 +542,7 @@ namespace UninstallRegula
         public static string WFP_DateOfScan { get; set; } = "wfp_DateOfScan";
         public static string WFP_MessageScannerDoesntHaveProLicense { get; set; } = "wfp_MessageScannerDoesntHaveProLicense";
         public static string WFP_MessageScannerDoesntHaveFaceMatchLicense { get; set; } = "wfp_MessageScannerDoesntHaveFaceMatchLicense";
-        public static string WFP_MessageScannerDoesntHavePassportBriefLicense { get; set; } = "wfp_MessageScannerDoesntHaveFaceMatchLicense";
+        public static string WFP_MessageScannerDoesntHavePassportBriefLicense { get; set; } = "wfp_MessageScannerDoesntHavePassportBriefLicense";
         public static string WFP_MessageLicenseExpiredContactSupport { get; set; } = "wfp_MessageLicenseExpiredContactSupport";
         public static string WFP_MessageNoScannerFoundIDSClosed { get; set; } = "wfp_MessageNoScannerFoundIDSClosed";
         public static string WFP_MessageScannerDoesntMatchLicense { get; set; } = "wfp_MessageScannerDoesntMatchLicense";
@@ -746,10 +746,10 @@ namespace UninstallRegula
 
             // This value is fixed, so the system-language branch below is taken only if it is
             // changed to an empty string.
-            string settingLanguage = "de";
+            string settingLanguage = "Deutsch";
 
-            // Languages are matched on their values. The key of the matching entry becomes the
-            // language code.
+            // Languages are matched on their values, the full names. The key of the matching entry
+            // becomes the language code; a name not in the list gives "en".
             var languages = translatorInstance.GetLanguages();
 
             if (!string.IsNullOrEmpty(settingLanguage))
@@ -759,12 +759,11 @@ namespace UninstallRegula
                     if (item.Value == settingLanguage)
                     {
                         Langcode = item.Key;
-                        Langcode = "en";
                         break;
                     }
                 }
 
-                if (string.IsNullOrEmpty(Langcode))
+                if (!languages.ContainsValue(settingLanguage))
                 {
                     Langcode = "en";
                 }

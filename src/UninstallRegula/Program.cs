@@ -248,15 +248,18 @@ namespace UninstallRegula
         if (key != null)
         {
           // Opens every subkey of the uninstall list; the first one whose DisplayName contains the
-          // given text wins. The match is a case-sensitive substring test, so "Regula Document
-          // Reader SDK" also matches "Regula Document Reader SDK (x64)".
+          // given text wins. The match is a case-sensitive substring test, but the text followed by
+          // " (x64)" names the x64 variant, so "Regula Document Reader SDK" does not match
+          // "Regula Document Reader SDK (x64)".
           foreach (var subKey in key.GetSubKeyNames().Select(keyName => key.OpenSubKey(keyName)))
           {
             // Entries without a DisplayName, or with a non-string one, give null and are skipped.
             displayName = subKey.GetValue("DisplayName") as string;
+            subKey.Close();
 
-            if (displayName != null && displayName.Contains(c_name))
+            if (displayName != null && displayName.Contains(c_name) && !displayName.Contains(c_name + " (x64)"))
             {
+              key.Close();
               return true;
             }
           }
@@ -282,9 +285,11 @@ namespace UninstallRegula
           foreach (var subKey in key.GetSubKeyNames().Select(keyName => key.OpenSubKey(keyName)))
           {
             displayName = subKey.GetValue("DisplayName") as string;
+            subKey.Close();
 
-            if (displayName != null && displayName.Contains(c_name))
+            if (displayName != null && displayName.Contains(c_name) && !displayName.Contains(c_name + " (x64)"))
             {
+              key.Close();
               return true;
             }
           }
@@ -457,9 +462,11 @@ namespace UninstallRegula
           displayVersion = subKey.GetValue("DisplayVersion") as string;
           installSource = subKey.GetValue("InstallSource") as string;
           uninstallCommand = subKey.GetValue("UninstallString") as string;
+          subKey.Close();
 
-          if (displayName != null && displayName.Contains(c_name))
+          if (displayName != null && displayName.Contains(c_name) && !displayName.Contains(c_name + " (x64)"))
           {
+            key.Close();
             switch (info)
             {
               case 0:
@@ -494,9 +501,11 @@ namespace UninstallRegula
           displayVersion = subKey.GetValue("DisplayVersion") as string;
           installSource = subKey.GetValue("InstallSource") as string;
           uninstallCommand = subKey.GetValue("UninstallString") as string;
+          subKey.Close();
 
-          if (displayName != null && displayName.Contains(c_name))
+          if (displayName != null && displayName.Contains(c_name) && !displayName.Contains(c_name + " (x64)"))
           {
+            key.Close();
             switch (info)
             {
               case 0:

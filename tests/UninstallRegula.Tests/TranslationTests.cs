@@ -22,6 +22,7 @@ namespace UninstallRegula.Tests
 
             var entries = JObject.Parse(File.ReadAllText(jsonPath))["Translations"];
             Assert.Equal(new JObject { { "de", "" }, { "en", "" }, { "fr", "" } }.ToString(), entries["wfp_Abort"].ToString());
+            Assert.NotNull(entries["wfp_MessageScannerDoesntHavePassportBriefLicense"]);
             string german = (string)entries["wfp_StartingUninstall"]["de"];
             Assert.Equal("Deinstallation von {0} wird gestartet.", german);
             Assert.Equal(german, Translations.WFP_StartingUninstall);

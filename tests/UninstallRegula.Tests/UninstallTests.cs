@@ -14,6 +14,8 @@ namespace UninstallRegula.Tests
         private const string ClientCode = "{11111111-2222-3333-4444-555555555555}";
         private const string LicensingCode = "{AAAAAAAA-BBBB-CCCC-DDDD-EEEEEEEEEEEE}";
         private const string OtherCode = "{12345678-9ABC-DEF0-1234-56789ABCDEF0}";
+        private const string ReaderX64Code = "{0BBBBBBB-0000-0000-0000-000000000064}";
+        private const string ReaderCode = "{CCCCCCCC-0000-0000-0000-000000000032}";
 
         private readonly string root = Directory.CreateTempSubdirectory().FullName;
 
@@ -66,11 +68,11 @@ namespace UninstallRegula.Tests
             File.WriteAllText(Path.Combine(entry, "DisplayVersion"), "6.2\n");
             File.WriteAllText(Path.Combine(entry, "InstallSource"), @"C:\Setup\");
 
-            Assert.Equal("Regula Reader Drivers (x64)", Program.registryDisplayNameOrVersion("Reader Drivers", 0));
-            Assert.Equal("6.2", Program.registryDisplayNameOrVersion("Reader Drivers", 1));
-            Assert.Equal(@"C:\Setup\", Program.registryDisplayNameOrVersion("Reader Drivers", 2));
-            Assert.Equal("MsiExec.exe /X" + ClientCode, Program.registryDisplayNameOrVersion("Reader Drivers", 3));
-            Assert.Equal("", Program.registryDisplayNameOrVersion("Reader Drivers", 4));
+            Assert.Equal("Regula Reader Drivers (x64)", Program.registryDisplayNameOrVersion("Reader Drivers (x64)", 0));
+            Assert.Equal("6.2", Program.registryDisplayNameOrVersion("Reader Drivers (x64)", 1));
+            Assert.Equal(@"C:\Setup\", Program.registryDisplayNameOrVersion("Reader Drivers (x64)", 2));
+            Assert.Equal("MsiExec.exe /X" + ClientCode, Program.registryDisplayNameOrVersion("Reader Drivers (x64)", 3));
+            Assert.Equal("", Program.registryDisplayNameOrVersion("Reader Drivers (x64)", 4));
         }
 
         [Fact]
@@ -118,6 +120,9 @@ namespace UninstallRegula.Tests
             string client = AddEntry(Uninstall64, ClientCode, "Regula Passport Client", "MsiExec.exe /X" + ClientCode);
             string licensing = AddEntry(Uninstall32, LicensingCode, "Regula Licensing", "MsiExec.exe /X" + LicensingCode);
             string other = AddEntry(Uninstall64, OtherCode, "Another Reader App", "MsiExec.exe /X" + OtherCode);
+            // The x64 entry is listed first, so a plain name that also matched it would remove it twice.
+            string readerX64 = AddEntry(Uninstall64, ReaderX64Code, "Regula Document Reader SDK (x64)", "MsiExec.exe /X" + ReaderX64Code);
+            string reader = AddEntry(Uninstall64, ReaderCode, "Regula Document Reader SDK", "MsiExec.exe /X" + ReaderCode);
             var console = new StringWriter();
             var originalOut = Console.Out;
             Console.SetOut(console);
@@ -133,9 +138,11 @@ namespace UninstallRegula.Tests
             Assert.False(Directory.Exists(client));
             Assert.False(Directory.Exists(licensing));
             Assert.True(Directory.Exists(other));
+            Assert.False(Directory.Exists(readerX64));
+            Assert.False(Directory.Exists(reader));
             string[] lines = console.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(
-                new[] { "Passport Brief wurde deinstalliert.", "Regula Lizenzierung wurde deinstalliert." },
+                new[] { "Passport Brief wurde deinstalliert.", "Regula Document Reader SDK wurde deinstalliert.", "Regula Document Reader SDK wurde deinstalliert.", "Regula Lizenzierung wurde deinstalliert." },
                 lines.Select(line => line[(line.IndexOf(" - ") + 3)..]));
             Assert.All(lines, line => DateTime.Parse(line[..line.IndexOf(" - ")]));
         }
