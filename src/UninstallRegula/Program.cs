@@ -168,65 +168,65 @@ namespace UninstallRegula
     {
       if (checkInstalled(PassportClient))
       {
-        uninstallProgramm(@PassportClient);
+        uninstallProgramm(PassportClient);
         // The message is written to the console after uninstallProgramm returns, whatever its
         // outcome; the outcome itself goes only to the log file.
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBrief);
-      };
+      }
 
       if (checkInstalled(PassportBriefDatabase))
       {
-        uninstallProgramm(@PassportBriefDatabase);
+        uninstallProgramm(PassportBriefDatabase);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDatabase);
-      };
+      }
 
       if (checkInstalled(PassportDataService))
       {
-        uninstallProgramm(@PassportDataService);
+        uninstallProgramm(PassportDataService);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDataService);
-      };
+      }
 
       if (checkInstalled(RegulaDocumentReader))
       {
         uninstallProgramm(RegulaDocumentReader);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
-      };
+      }
 
       if (checkInstalled(RegulaDocumentReaderX64))
       {
-        uninstallProgramm(@RegulaDocumentReaderX64);
+        uninstallProgramm(RegulaDocumentReaderX64);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
-      };
+      }
 
       if (checkInstalled(RegulaReaderDocumentsDatabase))
       {
-        uninstallProgramm(@RegulaReaderDocumentsDatabase);
+        uninstallProgramm(RegulaReaderDocumentsDatabase);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
-      };
+      }
 
       if (checkInstalled(RegulaReaderDocumentsDatabaseX64))
       {
-        uninstallProgramm(@RegulaReaderDocumentsDatabaseX64);
+        uninstallProgramm(RegulaReaderDocumentsDatabaseX64);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
-      };
+      }
 
       if (checkInstalled(RegulaLicensing))
       {
-        uninstallProgramm(@RegulaLicensing);
+        uninstallProgramm(RegulaLicensing);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaLicensing);
-      };
+      }
 
       if (checkInstalled(RegulaReaderDriversX64))
       {
-        uninstallProgramm(@RegulaReaderDriversX64);
+        uninstallProgramm(RegulaReaderDriversX64);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDrivers);
-      };
+      }
 
       if (checkInstalled(RegulaFaceSDK))
       {
         uninstallProgramm(RegulaFaceSDK);
         AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaFaceSDK);
-      };
+      }
     }
 
 
