@@ -71,7 +71,6 @@ namespace UninstallRegula
       // Please run this as Administrator.
       // Runs full uninstall.
 
-      var translator = new Translator();
       var translations = new Translations();
 
       // The language must be set before any translated message is formatted, since every log and
@@ -319,8 +318,7 @@ namespace UninstallRegula
 
         if (string.IsNullOrEmpty(registryValue))
         {
-          out_text = Translations.WFP_CouldNotFindRegistryEntry;
-          out_text = string.Format(out_text, software);
+          out_text = string.Format(Translations.WFP_CouldNotFindRegistryEntry, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
           return;
@@ -338,8 +336,7 @@ namespace UninstallRegula
         Match productCodeMatch = Regex.Match(productCode, @"^\{[0-9A-Fa-f\-]{36}\}");
         if (!productCodeMatch.Success)
         {
-          out_text = Translations.WFP_CouldNotFindRegistryEntry;
-          out_text = string.Format(out_text, software);
+          out_text = string.Format(Translations.WFP_CouldNotFindRegistryEntry, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
           return;
@@ -359,8 +356,7 @@ namespace UninstallRegula
           process.StartInfo.CreateNoWindow = true;
 
 
-          out_text = Translations.WFP_StartingUninstall;
-          out_text = string.Format(out_text, software);
+          out_text = string.Format(Translations.WFP_StartingUninstall, software);
           File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
 
@@ -387,8 +383,7 @@ namespace UninstallRegula
           int timeoutSeconds = timeoutMilliseconds / 1000;
           if (!process.WaitForExit(timeoutMilliseconds))
           {
-            out_text = Translations.WFP_UninstallTimedOut;
-            out_text = string.Format(out_text, timeoutSeconds);
+            out_text = string.Format(Translations.WFP_UninstallTimedOut, timeoutSeconds);
             File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
             try
@@ -399,8 +394,7 @@ namespace UninstallRegula
             }
             catch (Exception ex)
             {
-              out_text = Translations.WFP_FailedToKillHungProcess;
-              out_text = string.Format(out_text, ex.Message);
+              out_text = string.Format(Translations.WFP_FailedToKillHungProcess, ex.Message);
               File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
             }
@@ -417,8 +411,7 @@ namespace UninstallRegula
             process.WaitForExit();
             string exitMeaning = Program.GetMsiUninstallExitCodeMeaning(process.ExitCode);
 
-            out_text = Translations.WFP_UninstallFinishedExitCode;
-            out_text = string.Format(out_text, software, process.ExitCode, exitMeaning);
+            out_text = string.Format(Translations.WFP_UninstallFinishedExitCode, software, process.ExitCode, exitMeaning);
             File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
 
           }
@@ -427,11 +420,9 @@ namespace UninstallRegula
       }
       catch (Exception ex)
       {
-        out_text = Translations.WFP_ExceptionWhileUninstalling;
-        out_text = string.Format(out_text, software, ex);
+        out_text = string.Format(Translations.WFP_ExceptionWhileUninstalling, software, ex);
 
-        File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "installer_log.txt"),
-          $"[{DateTime.Now}] {out_text}\n");
+        File.AppendAllText(logFile, $"[{DateTime.Now}] {out_text}\n");
       }
     }
 
