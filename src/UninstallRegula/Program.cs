@@ -2,7 +2,6 @@ using Microsoft.Win32;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -170,61 +169,61 @@ namespace UninstallRegula
         uninstallProgramm(PassportClient);
         // The message is written to the console after uninstallProgramm returns, whatever its
         // outcome; the outcome itself goes only to the log file.
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBrief);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBrief);
       }
 
       if (checkInstalled(PassportBriefDatabase))
       {
         uninstallProgramm(PassportBriefDatabase);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDatabase);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDatabase);
       }
 
       if (checkInstalled(PassportDataService))
       {
         uninstallProgramm(PassportDataService);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDataService);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallPassportBriefDataService);
       }
 
       if (checkInstalled(RegulaDocumentReader))
       {
         uninstallProgramm(RegulaDocumentReader);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
       }
 
       if (checkInstalled(RegulaDocumentReaderX64))
       {
         uninstallProgramm(RegulaDocumentReaderX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentReader);
       }
 
       if (checkInstalled(RegulaReaderDocumentsDatabase))
       {
         uninstallProgramm(RegulaReaderDocumentsDatabase);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
       }
 
       if (checkInstalled(RegulaReaderDocumentsDatabaseX64))
       {
         uninstallProgramm(RegulaReaderDocumentsDatabaseX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDocumentDatabase);
       }
 
       if (checkInstalled(RegulaLicensing))
       {
         uninstallProgramm(RegulaLicensing);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaLicensing);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaLicensing);
       }
 
       if (checkInstalled(RegulaReaderDriversX64))
       {
         uninstallProgramm(RegulaReaderDriversX64);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDrivers);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaDrivers);
       }
 
       if (checkInstalled(RegulaFaceSDK))
       {
         uninstallProgramm(RegulaFaceSDK);
-        AppendTextBox(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaFaceSDK);
+        WriteToConsole(Environment.NewLine + DateTime.Now.ToString() + " - " + Translations.WFP_UninstallRegulaFaceSDK);
       }
     }
 
@@ -522,10 +521,9 @@ namespace UninstallRegula
     }
 
 
-    public static void AppendTextBox(string value, Color? color = null)
+    public static void WriteToConsole(string value)
     {
       Console.WriteLine(value);
-      value = value.Replace("\r", " ").Replace("\n", " ");
     }
 
     /// <summary>
